@@ -12,11 +12,11 @@ public class BorderBrushConverterTests
     [Fact]
     public void ConvertPicksTheBrushOfEachRange()
     {
-        var converter = new BorderBrushConverter { Yellow = NewBrush(), Green = NewBrush(), Blue = NewBrush(), Red = NewBrush() };
+        Brush yellow = NewBrush(), green = NewBrush(), blue = NewBrush(), red = NewBrush();
+        var converter = new BorderBrushConverter { Yellow = yellow, Green = green, Blue = blue, Red = red };
         var cases = new (object, Brush)[]
         {
-            (10, converter.Yellow), (10.5, converter.Green), ("20", converter.Green),
-            (20.5m, converter.Blue), (30m, converter.Blue), (31, converter.Red),
+            (10, yellow), (10.5, green), ("20", green), (20.5m, blue), (30m, blue), (31, red),
         };
         foreach (var (value, brush) in cases)
             Assert.Same(brush, converter.Convert(value, typeof(Brush), null, ""));
